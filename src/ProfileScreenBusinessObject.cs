@@ -1,0 +1,1924 @@
+using System;
+using System.Collections;
+using System.Xml;
+using System.Web;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using System.Collections.Generic;
+
+namespace empssautchpi_ {
+	public class ProfileScreenBusinessObject:IILBO , IContext , Plf.Ramco.WebCallout.Interface.IIlboCallOut 
+	{
+		#region "Control Methods"
+		public IControl GetControl(string sControlID)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem(String sLinkID, String sDataItemName, long nInstance)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+	
+		public void SetDataItem(String sLinkID, String sDataItemName, long nInstance, String sValue)
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData( String sTabName, XmlNode nodeScreenInfo ) {
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+		#endregion "End of Control Methods"
+		#region "Context Properties Method"
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(String sVariable) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		#endregion "End of Context Properties Method"
+		#region "Context Methods"
+		public bool PerformTask(String sControlID, String sEventName, String sEventDetails,
+			out String sTargetURL) 
+		{
+			try 
+			{
+				sTargetURL="";
+
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances(String sLinkID, String sDataItemName)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		public bool PreProcess1()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess2()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		public bool PreProcess3()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		public void ResetControls( ) 
+		{
+			try 
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+		
+		public void GetScreenData( String sTabName, XmlNode nodeScreenInfo ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetTaskData(String sTabName, String sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public string GetDisplayURL(String sTabName)
+		{
+			try
+			{
+				return "";
+			} catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public void SetContextValue(string sContextName, object  sContextValue)
+		{
+			try
+			{
+			} catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		public object GetContextValue(String sContextName)
+		{
+			try
+			{
+				return true;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		#endregion "End of Context Methods"
+		#region "Constructors Implementation"
+		
+		
+		public bool Constructor_Start (ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+
+		public bool Constructor_Start (ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_After_AddViewInfo (ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public bool Constructor_After_AddViewInfo (ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool Constructor_After_InitializeControls (ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+	
+		public bool Constructor_After_InitializeControls (ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool Constructor_End (ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public bool Constructor_End (ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		#endregion "End of Constructors Implementation"
+		
+		#region "Pipeline Methods"
+		
+		
+		public void InitializeControls_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+
+		public void InitializeControls_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void InitializeControls_End(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void InitializeControls_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+
+		public void InitializeControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : InitializeControls()", "ILBO0001", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+
+
+
+
+
+		public void ResetControls_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void ResetControls_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void ResetControls_End(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void ResetControls_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void ResetControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : ResetControls()", "ILBO0002", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+
+
+
+
+		public void AddViewInfo_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_After_Context(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_End(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+		public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : AddViewInfo()", "ILBO0003", ex.Message );
+				throw new Exception ( ex.Message, ex );
+			}
+		}
+
+
+
+
+		public IControl GetControl_Start(ref Dictionary<string, Object> htContextItems, ref string sControlID) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref string sControlID) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID, ref Exception exx) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+
+
+
+		public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+		{	
+			try
+			{
+				return "";
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+
+
+
+
+
+		public long GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, Object> 			htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, Object> 			htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, Object> 			htContextItems, ref Exception exx)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public long GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", " +
+								   "sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+
+
+
+
+
+		public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message );
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message );
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+		public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref long nInstance, ref String sValue, ref 				Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + 					sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message );
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+
+
+
+		#region "Context Properties Method"
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref String sVariable, ref Dictionary<string, Object> 			htContextItems) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref String sVariable, ref Hashtable htContextItems) 
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+		#endregion "End of Context Properties Method"
+
+
+
+
+		public bool PerformTask_Start(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref 				Dictionary<string, Object> htContextItems) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_Start(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable 			htContextItems) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, 				ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage 				IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, 				ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref 				IScreenObjectLauncher IHandler, ref IDataBroker IDBroker) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String 			sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref 				IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String 			sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage 				IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String 				sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref 				IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String 				sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, 				ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref 				Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, 				ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref 				Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref 				IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref 				Dictionary<string, Object> htContextItems, ref Exception ex) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+				return false;
+			}
+		}
+
+		public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref 				Hashtable htContextItems, ref Exception ex) 
+		{
+			sTargetURL="";
+			try 
+			{
+				return true;
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject ("ProfileScreenBusinessObject : PerformTask(sControlID = \"" + sControlID + "\"," +
+					"  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+				return false;
+			}
+		}
+
+
+
+		public void UpdateScreenData_Start( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData_Start( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData_Inside_SelectCase_TabName( ref String sTabName, ref XmlNode nodeScreenInfo, ref 				Dictionary<string, Object> htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData_Inside_SelectCase_TabName( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable 			htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData_End( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void UpdateScreenData_End( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+		
+
+		public void UpdateScreenData_ErrHdlr( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> 		htContextItems, ref Exception ex) 
+		{
+			try
+			{
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+		public void UpdateScreenData_ErrHdlr( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref 				Exception ex ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+
+
+
+		public bool PreProcess1_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess1_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess1_End(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess1_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+		public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+
+		public bool PreProcess2_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_End(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+		public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess2()", "ILBO0012", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+		public bool PreProcess3_Start(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess1()", "ILBO0011", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_End(ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex.Message );
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+		public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject ( "ProfileScreenBusinessObject : PreProcess3()", "ILBO0013", ex1.Message );
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+		public object GetContextValue_Start(ref String sContextName, ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public object GetContextValue_Start(ref String sContextName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public object GetContextValue_End(ref String sContextName, ref Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public object GetContextValue_End(ref String sContextName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+		public object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return null;
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+
+		public void SetContextValue_Start(ref string sContextName, ref object  sContextValue, ref Dictionary<string, Object> 			htContextItems)
+		{
+			try
+			{
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public void SetContextValue_Start(ref string sContextName, ref object  sContextValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public void SetContextValue_End(ref string sContextName, ref object  sContextValue, ref Dictionary<string, Object> 			htContextItems)
+		{
+			try
+			{
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public void SetContextValue_End(ref string sContextName, ref object  sContextValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object  sContextValue, ref Dictionary<string, Object> 			htContextItems, ref Exception ex)
+		{
+			try
+			{
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object  sContextValue, ref Hashtable htContextItems, ref 			Exception ex)
+		{
+			try
+			{
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + 				sContextValue + ")", "ILBO0015", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+		public void GetScreenData_Start( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> 			htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetScreenData_Start( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetScreenData_End( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems 		) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetScreenData_End( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetScreenData_ErrHdlr( ref String sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> 			htContextItems, ref Exception ex) 
+		{
+			try
+			{
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+		public void GetScreenData_ErrHdlr( ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref 				Exception ex ) 
+		{
+			try
+			{
+			}
+			catch (Exception ex1) 
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + 				nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+
+
+
+		public void GetTaskData_Start(ref String sTabName, ref String sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + 					sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetTaskData_End(ref String sTabName, ref String sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + 					sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception( ex.Message, ex );
+			}
+		}
+
+		public void GetTaskData_ErrHdlr(ref String sTabName, ref String sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject( "ProfileScreenBusinessObject : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + 					sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+				throw new Exception( ex1.Message, ex1 );
+			}
+		}
+
+
+
+
+
+		public string GetDisplayURL_Start(ref String sTabName)
+		{
+			try
+			{
+				return "";
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public string GetDisplayURL_End(ref String sTabName)
+		{
+			try
+			{
+				return "";
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public string GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex)
+		{
+			try
+			{
+				return "";
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+
+		public bool ExecuteService_Start(ref string sServiceName)
+		{
+			try
+			{
+				return true;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool ExecuteService_End(ref string sServiceName)
+		{
+			try
+			{
+				return true;
+			} catch (Exception ex)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw new Exception (ex.Message, ex);
+			}
+		}
+
+		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			} catch (Exception ex1)
+			{
+				FillMessageObject("ProfileScreenBusinessObject : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+				throw new Exception (ex1.Message, ex1);
+			}
+		}
+
+
+
+		#endregion "End of Pipeline Methods"
+		
+		
+		public void FillMessageObject(String sMethod, String sErrNumber, String  sErrMessage)
+		{
+			try
+			{
+				ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage objMessage = objSessionManager.GetMessageObject();
+				objMessage.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty, "5");
+			}
+			catch (Exception)
+			{
+			}
+		}
+		#region "IIlboCallOut Methods"
+		public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+		public bool EndPerformTask_Start(IAsyncResult ar)
+		{
+			return true;
+		}
+		public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			return true;
+		}
+		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+		public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+		public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
+		{
+			return true;
+		}
+		public bool EndExecuteService_End(ref IAsyncResult ar)
+		{
+			return true;
+		}
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
+		{
+			return true;
+		}
+		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		#endregion "End of IIlboCallOut Methods"
+	}
+}
