@@ -6,7 +6,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using System.Data.SqlClient;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Data.Common;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace empssautchpi_

@@ -4,12 +4,9 @@ using System.Xml;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Plf.Ramco.ServiceInterface;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Controls;
 using System.Web;
-using Ramco.HTML5.VW.RT.Server.Core.WVMapper;
-using Ramco.HTML5.VW.RT.Server.CommonHTML5;
 
 namespace empssautchpi_
 {

@@ -17,8 +17,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Cab;
-using Ramco.VW.RT.DataAccess;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;

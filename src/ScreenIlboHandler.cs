@@ -1,6 +1,5 @@
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Data;
 using System;
 using System.Collections;
 using System.Collections.Generic;
