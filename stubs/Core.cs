@@ -1,13 +1,32 @@
 // Stand-in for the host runtime's screen interfaces (not the real host): only the members that
-// this repository calls.
+// this repository calls, with the signatures that the callout classes implement.
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
+
 namespace Ramco.VW.RT.Web.Core
 {
     public interface IILBO
     {
+        IControl GetControl(string sControlID);
+        IGlobalVariable GetVariable(string sVariable);
+        void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+        string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+        long GetDataItemInstances(string sLinkID, string sDataItemName);
+        bool PreProcess1();
+        bool PreProcess2();
+        bool PreProcess3();
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+        void ResetControls();
+        void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+        string GetDisplayURL(string sTabName);
     }
 
     public interface IContext
     {
+        void SetContextValue(string sContextName, object sContextValue);
+        object GetContextValue(string sContextName);
     }
 
     public interface ISessionManager
