@@ -19,7 +19,7 @@ static class Program
         int exitCode = 0;
         foreach (string name in names)
         {
-            Type type = callouts.GetType(name);
+            Type type = name.Length == 0 ? null : callouts.GetType(name);
             if (type == null || !type.IsClass || !typeof(IIlboCallOut).IsAssignableFrom(type))
             {
                 Console.Error.WriteLine(name + " is no callout class");
